@@ -235,18 +235,12 @@ namespace App.Genetics
         private int depth;
         private bool isActive;
 
-        public string Label() { return this.label; }
-        public void Label(string h) { this.label = h; }
-        public int Rank() { return this.rank; }
-        public void Rank(int h) { this.rank = h; }
-        public int Score() { return this.score; }
-        public void Score(int h) { this.score = h; }
-        public double Weight() { return this.weight; }
-        public void Weight(double h) { this.weight = h; }
-        public int Depth() { return this.depth; }
-        public void Depth(int h) { this.depth = h; }
-        public bool IsActive() { return this.isActive; }
-        public void IsActive(bool h) { this.isActive = h; }
+        public string Label { get { return this.label; } set { this.label = value; } }
+        public int Rank { get { return this.rank; } set { this.rank = value; } }
+        public int Score { get { return this.score; } set { this.score = value; } }
+        public double Weight { get { return this.weight; } set { this.weight = value; } }
+        public int Depth { get { return this.depth; } set { this.depth = value; } }
+        public bool IsActive { get { return this.isActive; } set { this.isActive = value; } }
     }
 
     static class Program
@@ -275,35 +269,26 @@ namespace App.Genetics
         private List<Entry> items;
         private double ratio;
 
-        public LetterCode Kind() { return this.kind; }
-        public void Kind(LetterCode h) { this.kind = h; }
-        public int Start() { return this.start; }
-        public void Start(int h) { this.start = h; }
-        public int End() { return this.end; }
-        public void End(int h) { this.end = h; }
-        public string Title() { return this.title; }
-        public void Title(string h) { this.title = h; }
-        public string Note() { return this.note; }
-        public void Note(string h) { this.note = h; }
-        public int Slot() { return this.slot; }
-        public void Slot(int h) { this.slot = h; }
-        public int Count() { return this.count; }
-        public void Count(int h) { this.count = h; }
-        public List<Entry> Items() { return this.items; }
-        public void Items(List<Entry> h) { this.items = h; }
-        public double Ratio() { return ratio; }
-        public void Ratio(double h) { this.ratio = h; }
+        public LetterCode Kind { get { return this.kind; } set { this.kind = value; } }
+        public int Start { get { return this.start; } set { this.start = value; } }
+        public int End { get { return this.end; } set { this.end = value; } }
+        public string Title { get { return this.title; } set { this.title = value; } }
+        public string Note { get { return this.note; } set { this.note = value; } }
+        public int Slot { get { return this.slot; } set { this.slot = value; } }
+        public int Count { get { return this.count; } set { this.count = value; } }
+        public List<Entry> Items { get { return this.items; } set { this.items = value; } }
+        public double Ratio { get { return this.ratio; } set { this.ratio = value; } }
         /// <summary>
         /// The int subtraction runs before the division by 1,000,000.0, so it can overflow when End
         /// and Start lie far apart.
         /// </summary>
-        public double DurationMs() { return (this.End() - this.Start()) / 1000000.0; }
+        public double DurationMs() { return (this.End - this.Start) / 1000000.0; }
 
 
         public Game()
         {
             // Items starts as an empty list, so callers can add to it without a null check.
-            this.Items(new List<Entry>());
+            this.Items = new List<Entry>();
         }
     }
 
@@ -321,28 +306,17 @@ namespace App.Genetics
         private int average;
         private int rounds;
 
-        public List<Game> Sessions() { return this.sessions; }
-        public void Sessions(List<Game> h) { this.sessions = h; }
-        public int Total() { return this.total; }
-        public void Total(int h) { this.total = h; }
-        public int Wins() { return this.wins; }
-        public void Wins(int h) { this.wins = h; }
-        public int Losses() { return this.losses; }
-        public void Losses(int h) { this.losses = h; }
-        public int Draws() { return this.draws; }
-        public void Draws(int h) { this.draws = h; }
-        public int Points() { return this.points; }
-        public void Points(int h) { this.points = h; }
-        public int Streak() { return this.streak; }
-        public void Streak(int h) { this.streak = h; }
-        public int Best() { return this.best; }
-        public void Best(int h) { this.best = h; }
-        public int Worst() { return this.worst; }
-        public void Worst(int h) { this.worst = h; }
-        public int Average() { return this.average; }
-        public void Average(int h) { this.average = h; }
-        public int Rounds() { return this.rounds; }
-        public void Rounds(int h) { this.rounds = h; }
+        public List<Game> Sessions { get { return this.sessions; } set { this.sessions = value; } }
+        public int Total { get { return this.total; } set { this.total = value; } }
+        public int Wins { get { return this.wins; } set { this.wins = value; } }
+        public int Losses { get { return this.losses; } set { this.losses = value; } }
+        public int Draws { get { return this.draws; } set { this.draws = value; } }
+        public int Points { get { return this.points; } set { this.points = value; } }
+        public int Streak { get { return this.streak; } set { this.streak = value; } }
+        public int Best { get { return this.best; } set { this.best = value; } }
+        public int Worst { get { return this.worst; } set { this.worst = value; } }
+        public int Average { get { return this.average; } set { this.average = value; } }
+        public int Rounds { get { return this.rounds; } set { this.rounds = value; } }
     }
 
     public class Entry
