@@ -280,6 +280,10 @@ namespace App.Genetics {
 		/// </summary>
 		private List<Reading> Combine(List<Reading> first, List<Reading> second) {
 			var combined = new List<Reading>();
+			// Marks left on the second-list segments by an earlier call are cleared first.
+			foreach (var reading in second) {
+				reading.IsActive = false;
+			}
 
 			// The upper bound is exclusive, so label "23" is the last one compared.
 			for (var round = 1; round < 24; round++) {
@@ -288,9 +292,7 @@ namespace App.Genetics {
 				for (var index = 0; index < firstRows.Count(); index++) {
 					var reference = firstRows[index];
 					// A second-list segment matched here is marked IsActive, so it cannot split a
-					// later first-list segment. That flag stays on the shared Reading objects
-					// after this method returns, so combining twice with the same lists gives a
-					// different result.
+					// later first-list segment.
 					var inside = secondRows.Where(r => r.Rank > reference.Rank && r.Score < reference.Score && !r.IsActive).ToList();
 
 					// Exactly one segment strictly inside: the reference becomes two parts around
@@ -369,10 +371,10 @@ namespace App.Genetics {
 												var unmarkedRows = secondRows.Where(r => r.Rank > reference.Rank && r.Score < reference.Score && !r.IsActive).ToList();
 												// Several inner segments: the parts run from each
 												// gap's start to the next segment's start, and the
-												// last part ends at the reference end. Example:
-												// reference 0..100 with inner 10..20 and 30..40
-												// gives 0..10 and 20..100. The piece between the
-												// inner segments is not emitted separately.
+												// last part from the last segment's end to the
+												// reference end. Example: reference 0..100 with
+												// inner 10..20 and 30..40 gives 0..10, 20..30 and
+												// 40..100.
 												if (unmarkedRows.Count() > 1) {
 													var previousEnd = 0;
 													var position = 0;
@@ -381,14 +383,18 @@ namespace App.Genetics {
 														var part = new Reading();
 														part.Label = round.ToString();
 														part.Rank = position == 0 ? reference.Rank : previousEnd;
-														// With a single row this branch is never reached,
-														// because that case was handled by the first check.
-														part.Score = position == unmarkedRows.Count() - 1 ? reference.Score : row.Rank;
+														part.Score = row.Rank;
 														combined.Add(part);
 
 														previousEnd = row.Score;
 														++position;
 													}
+
+													var lastPart = new Reading();
+													lastPart.Label = round.ToString();
+													lastPart.Rank = previousEnd;
+													lastPart.Score = reference.Score;
+													combined.Add(lastPart);
 												}
 											}
 										}

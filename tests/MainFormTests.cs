@@ -117,6 +117,27 @@ namespace App.Genetics.Tests
         }
 
         [Fact]
+        public void Calculate_SplitsAroundEachOfSeveralInnerSegments()
+        {
+            PasteBoth();
+            Click("combineButton");
+
+            // Chromosome 3: 0-100 in the first list, 10-20 and 30-40 in the second.
+            Assert.Contains(" 3:0-10 3:20-30 3:40-100 ", Segments("resultListView"));
+        }
+
+        [Fact]
+        public void Calculate_Twice_GivesTheSameResult()
+        {
+            PasteBoth();
+            Click("combineButton");
+            var once = Segments("resultListView");
+            Click("combineButton");
+
+            Assert.Equal(once, Segments("resultListView"));
+        }
+
+        [Fact]
         public void Calculate_BeforeBothListsArePasted_DoesNothing()
         {
             var caption = Control<Label>("captionLabel").Text;
