@@ -149,7 +149,7 @@ namespace App.Genetics {
 					//데이터
 					var reading = new Reading();
 
-					if (columns.ContainsKey(StringTable.GetString6())) {
+					if (columns.ContainsKey(StringTable.GetString6()) && columns[StringTable.GetString6()] < cells.Length) {
 						var number = 0;
 						// A numeric label is normalised through int, so for example "07" is stored
 						// as "7" and matches the labels Combine builds.
@@ -160,7 +160,7 @@ namespace App.Genetics {
 						}
 					}
 
-					if (columns.ContainsKey(StringTable.GetString7())) {
+					if (columns.ContainsKey(StringTable.GetString7()) && columns[StringTable.GetString7()] < cells.Length) {
 						// That second separator is stripped from numeric cells before parsing, so
 						// grouped numbers still read as integers.
 						cells[columns[StringTable.GetString7()]] = cells[columns[StringTable.GetString7()]].Replace(StringTable.GetString4(), string.Empty);
@@ -170,7 +170,7 @@ namespace App.Genetics {
 						}
 					}
 
-					if (columns.ContainsKey(StringTable.GetString8())) {
+					if (columns.ContainsKey(StringTable.GetString8()) && columns[StringTable.GetString8()] < cells.Length) {
 						cells[columns[StringTable.GetString8()]] = cells[columns[StringTable.GetString8()]].Replace(StringTable.GetString4(), string.Empty);
 						var score = 0;
 						if (int.TryParse(cells[columns[StringTable.GetString8()]], out score)) {
@@ -178,7 +178,7 @@ namespace App.Genetics {
 						}
 					}
 
-					if (columns.ContainsKey(StringTable.GetString9())) {
+					if (columns.ContainsKey(StringTable.GetString9()) && columns[StringTable.GetString9()] < cells.Length) {
 						cells[columns[StringTable.GetString9()]] = cells[columns[StringTable.GetString9()]].Replace(StringTable.GetString4(), string.Empty);
 						var depth = 0;
 						if (int.TryParse(cells[columns[StringTable.GetString9()]], out depth)) {
@@ -186,7 +186,7 @@ namespace App.Genetics {
 						}
 					}
 
-					if (columns.ContainsKey(StringTable.GetString10())) {
+					if (columns.ContainsKey(StringTable.GetString10()) && columns[StringTable.GetString10()] < cells.Length) {
 						// In the weight cell the separator is swapped for another string, then
 						// parsed with a fixed culture so the result does not depend on the user's
 						// regional settings.
@@ -197,8 +197,8 @@ namespace App.Genetics {
 						}
 					}
 
-					// A row is added even if none of its cells parse; fields that failed keep
-					// their defaults. A row shorter than a known column index throws.
+					// A row is added even if none of its cells parse; fields that failed, or whose
+					// cell a short row lacks, keep their defaults.
 					readings.Add(reading);
 				}
 			}
@@ -263,9 +263,9 @@ namespace App.Genetics {
 				game.End = reading.Score;
 				game.Ratio = reading.Weight;
 				game.Slot = reading.Depth;
-				// Label may still be null when the label cell did not parse; calling ToString on
-				// it then throws.
-				game.Kind = TextUtils.ParseTier(reading.Label.ToString());
+				// Label is still null when the label cell did not parse; it is read as empty, a
+				// kind with no row on the map.
+				game.Kind = TextUtils.ParseTier(reading.Label ?? string.Empty);
 
 				summary.Sessions.Add(game);
 			}

@@ -100,6 +100,10 @@ namespace App.Genetics.Tests
             Paste("firstPasteButton", " \n ");
             Assert.Equal(5, Control<ListView>("firstListView").Items.Count);
             Assert.Same(first, Control<ListView>("firstListView").Tag);
+
+            // A short last row keeps the cells it has.
+            Paste("firstPasteButton", Match1 + "1\t100\n");
+            Assert.EndsWith(" 23:4000000-8000000 1:100-0", Segments("firstListView"));
         }
 
         [Fact]
@@ -175,6 +179,11 @@ namespace App.Genetics.Tests
             Click("showSecondButton");
             Assert.Null(Track());
             Assert.StartsWith(Control<Label>("captionLabel").Text, Control<Label>("secondTitleLabel").Text);
+
+            // A row whose chromosome is not read still loads the map.
+            Paste("secondPasteButton", Match2 + "Y,100,200,1.0,5\n");
+            Click("showSecondButton");
+            Assert.Equal(6, Track().Sessions.Count);
         }
 
         [Fact]
