@@ -21,7 +21,7 @@ namespace App.Genetics
 			List<KeyedEntry> list = new List<KeyedEntry>
 			{
 				new KeyedEntry { Key = LetterCode.Option1, Amount = 249250621L },
-				new KeyedEntry { Key = LetterCode.Option2, Amount = 243199273L },
+				new KeyedEntry { Key = LetterCode.Option2, Amount = 243199373L },
 				new KeyedEntry { Key = LetterCode.Option3, Amount = 198022430L },
 				new KeyedEntry { Key = LetterCode.Option4, Amount = 191154276L },
 				new KeyedEntry { Key = LetterCode.Option5, Amount = 180915260L },

@@ -108,7 +108,7 @@ namespace App.Genetics
 
             double ratioSum = 0.0;
 
-            foreach (Game game in summary.Sessions)
+            foreach (Game game in summary.Sessions ?? Enumerable.Empty<Game>())
             {
                 ratioSum += game.Ratio;
             }
@@ -117,8 +117,7 @@ namespace App.Genetics
             statusLabel.Text = String.Empty;
 
             totalValueLabel.Text = summary.Total.ToString();
-            // Shows a fallback text when Sessions is null. The ratio loop above enumerates
-            // Sessions first, so a null Sessions throws there before this line runs.
+            // Shows a fallback text when Sessions is null.
             countValueLabel.Text = summary.Sessions != null ? summary.Sessions.Count.ToString() : StringTable.GetString94();
             ratioSumLabel.Text = string.Format(StringTable.GetString95(), ratioSum);
 
@@ -176,10 +175,10 @@ namespace App.Genetics
 
         private void MapPanel_Paint(object sender, PaintEventArgs e)
         {
-            DrawMap(mapPanel);
+            DrawMap(mapPanel).Dispose();
         }
 
-        private Graphics DrawMap(Control target)
+        private Graphics DrawMap(Control target, Graphics graphics = null)
         {
             Color segmentColor = Color.FromArgb(208, 98, 218);
             Color highlightColor = Color.FromArgb(156, 0, 173);
@@ -203,9 +202,9 @@ namespace App.Genetics
             int row = 0;
 
 
-            // Draws straight onto the target's surface rather than the paint event's Graphics, so
-            // the caller receives this Graphics object.
-            Graphics graphics = target.CreateGraphics();
+            // Without a given Graphics, draws straight onto the target's surface rather than the
+            // paint event's Graphics. The caller receives this Graphics object and disposes it.
+            graphics = graphics ?? target.CreateGraphics();
 
             SolidBrush textBrush = new SolidBrush(Color.Black);
 
@@ -256,7 +255,7 @@ namespace App.Genetics
 
                     if (GetCurrentTrack() != null)
                     {
-                        foreach (Game segment in GetCurrentTrack().Sessions)
+                        foreach (Game segment in GetCurrentTrack().Sessions ?? Enumerable.Empty<Game>())
                         {
                             // A segment is drawn only on the row whose running count equals its
                             // Kind, so rows must come in the same order as the Kind numbering.
@@ -352,6 +351,11 @@ namespace App.Genetics
             target.Size = new Size(target.Size.Width, top + 20);
 
 
+            textBrush.Dispose();
+            backgroundPen.Dispose();
+            segmentPen.Dispose();
+            segmentBrush.Dispose();
+            highlightBrush.Dispose();
 
             return graphics;
         }
@@ -392,10 +396,15 @@ namespace App.Genetics
 
             if (fill)
             {
-                graphics.FillPath(new SolidBrush(fillColor), path);
+                using (SolidBrush fillBrush = new SolidBrush(fillColor))
+                {
+                    graphics.FillPath(fillBrush, path);
+                }
             }
 
             graphics.DrawPath(pen, path);
+
+            path.Dispose();
         }
 
         private void DrawPartialRoundedRectangle(Graphics graphics, Rectangle bounds, Int32 radius, Pen pen, Color fillColor, bool roundLeft = true, bool roundRight = true)
@@ -452,9 +461,14 @@ namespace App.Genetics
 
 
 
-            graphics.FillPath(new SolidBrush(fillColor), path);
+            using (SolidBrush fillBrush = new SolidBrush(fillColor))
+            {
+                graphics.FillPath(fillBrush, path);
+            }
 
             graphics.DrawPath(pen, path);
+
+            path.Dispose();
         }
 
         private void MapPanel_MouseHover(object sender, EventArgs e)
@@ -514,11 +528,15 @@ namespace App.Genetics
             Panel panel = new Panel();
 
 
-            // The map is drawn onto a new, unshown panel, and the Graphics it returns is used for
-            // the bitmap.
-            Bitmap bitmap = new Bitmap(2048, 1024, DrawMap(panel));
+            // The map is laid out on a new, unshown panel and drawn onto the bitmap.
+            Bitmap bitmap = new Bitmap(2048, 1024);
+
+            DrawMap(panel, Graphics.FromImage(bitmap)).Dispose();
 
             Clipboard.SetImage(bitmap);
+
+            // The bitmap is left to the clipboard, which may read it later.
+            panel.Dispose();
         }
 
 
