@@ -11,59 +11,58 @@ namespace App.Genetics
         public static string DefaultLabel = StringTable.GetString92();
         public static string Marker = StringTable.GetString93();
 
-        public static string SortCharacters(string h)
+        public static string SortCharacters(string text)
         {
             // Ordering is by char value, so "GA" becomes "AG" and upper case sorts before lower
             // case. A null argument throws.
-            h = String.Concat(h.OrderBy(c => c));
-            return h;
+            return String.Concat(text.OrderBy(c => c));
         }
 
-        public static Boolean IsReserved(string h)
+        public static Boolean IsReserved(string text)
         {
 
             // The compare ignores case, and a null argument throws.
-            if (h.Equals(StringTable.GetString75(),StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString75(),StringComparison.OrdinalIgnoreCase))
             {
                 return true;
             }
-            if (h.Equals(StringTable.GetString76(), StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString76(), StringComparison.OrdinalIgnoreCase))
             {
                 return true;
             }
-            if (h.Equals(StringTable.GetString77(), StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString77(), StringComparison.OrdinalIgnoreCase))
             {
                 return true;
             }
-            if (h.Equals(StringTable.GetString78(), StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString78(), StringComparison.OrdinalIgnoreCase))
             {
                 return true;
             }
             return false;
         }
 
-        public static Boolean ContainsMarker(string h)
+        public static Boolean ContainsMarker(string text)
         {
             // A null argument throws here. An empty Marker would match every string.
-            if (h.Contains(TextUtils.Marker))
+            if (text.Contains(TextUtils.Marker))
             {
                 return true;
             }
             return false;
         }
 
-        public static Boolean IsNotPair(string h)
+        public static Boolean IsNotPair(string text)
         {
             // Returns true for anything that is not two distinct letters: empty, one letter, three
             // or more letters, or a doubled letter such as "AA" or "aA". The letter compare
             // ignores case.
-            if (h.Length > 2 || h.Length <= 1)
+            if (text.Length > 2 || text.Length <= 1)
             {
                 return true;
             }
-            if (h.Length == 2)
+            if (text.Length == 2)
             {
-                if (h[0].ToString().ToUpper() == h[1].ToString().ToUpper())
+                if (text[0].ToString().ToUpper() == text[1].ToString().ToUpper())
                 {
                     return true;
                 }
@@ -72,83 +71,83 @@ namespace App.Genetics
             return false;
         }
 
-        public static Boolean IsPair(string h)
+        public static Boolean IsPair(string text)
         {
-            return !(TextUtils.IsNotPair(h));
+            return !(TextUtils.IsNotPair(text));
         }
 
-        public static LetterCode ParseTier(string h)
+        public static LetterCode ParseTier(string text)
         {
             int value = -1;
             // int.TryParse sets value to 0 on failure, so the -1 start is never returned. Any
             // number parses straight to a LetterCode, even one with no named member.
-            if (int.TryParse(h, out value))
+            if (int.TryParse(text, out value))
             {
                 return (LetterCode)value;
             }
-            if (h.Equals(StringTable.GetString12(), StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString12(), StringComparison.OrdinalIgnoreCase))
             {
                 return LetterCode.Option23;
             }
-            if (h.Equals(StringTable.GetString79(), StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString79(), StringComparison.OrdinalIgnoreCase))
             {
                 return LetterCode.Option24;
             }
             // Two labels map to Option25 here, but only the first of them is recognised by
             // ParseCode.
-            if (h.Equals(StringTable.GetString80(), StringComparison.OrdinalIgnoreCase) || h.Equals(StringTable.GetString81(), StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString80(), StringComparison.OrdinalIgnoreCase) || text.Equals(StringTable.GetString81(), StringComparison.OrdinalIgnoreCase))
             {
                 return LetterCode.Option25;
             }
             return LetterCode.Option26;
         }
 
-        public static string FormatCode(int h)
+        public static string FormatCode(int code)
         {
             // 1 to 22 and 26 print as plain numbers, while 23, 24 and 25 map to the same labels
             // that ParseCode reads back. For example ParseCode(FormatCode(24)) returns 24. Every
             // other number, including 0, gets one shared fallback label.
-            if (h > 0 && h < 23 || h == 26)
+            if (code > 0 && code < 23 || code == 26)
             {
-                return h.ToString();
+                return code.ToString();
             }
-            if (h == 23)
+            if (code == 23)
             {
                 return StringTable.GetString12();
             }
-            if (h == 24)
+            if (code == 24)
             {
                 return StringTable.GetString79();
             }
-            if (h == 25)
+            if (code == 25)
             {
                 return StringTable.GetString80();
             }
             return StringTable.GetString83();
         }
 
-        public static int ParseCode(string h)
+        public static int ParseCode(string text)
         {
             int value = -1;
             // Any integer text comes back as is, with no range check, so "0", "99" or "-3" pass
             // through unchanged. Unrecognised labels also give 0, so 0 cannot tell bad input from
             // a literal "0".
-            if (int.TryParse(h, out value))
+            if (int.TryParse(text, out value))
             {
                 return value;
             }
             // These three labels and their numbers 23, 24 and 25 must stay in step with FormatCode
             // and ParseTier. Otherwise a label that is written out will not parse back to the same
             // value.
-            if (h.Equals(StringTable.GetString12(), StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString12(), StringComparison.OrdinalIgnoreCase))
             {
                 return 23;
             }
-            if (h.Equals(StringTable.GetString79(), StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString79(), StringComparison.OrdinalIgnoreCase))
             {
                 return 24;
             }
-            if (h.Equals(StringTable.GetString80(), StringComparison.OrdinalIgnoreCase))
+            if (text.Equals(StringTable.GetString80(), StringComparison.OrdinalIgnoreCase))
             {
                 return 25;
             }
@@ -159,19 +158,19 @@ namespace App.Genetics
         /// Both arguments are divided by 1,000,000, so start 2,000,000 and end 5,000,000 give 3.0.
         /// Game.DurationMs uses the same divisor.
         /// </summary>
-        public static double ElapsedMilliseconds(long h, long i)
+        public static double ElapsedMilliseconds(long start, long end)
         {
-            return (double)(i - h) / 1000000;
+            return (double)(end - start) / 1000000;
         }
 
-        public static double ToMilliseconds(long h)
+        public static double ToMilliseconds(long value)
         {
-            return (double)h / 1000000;
+            return (double)value / 1000000;
         }
 
-        public static string FormatMode(DnaSourceFormat h)
+        public static string FormatMode(DnaSourceFormat format)
         {
-            switch (h)
+            switch (format)
             {
                 case DnaSourceFormat.Ancestry: { return StringTable.GetString84(); }
                 case DnaSourceFormat.DecodeMe: { return StringTable.GetString85(); }
@@ -186,27 +185,27 @@ namespace App.Genetics
             }
         }
 
-        public static Boolean IsEquivalentCode(string h, string i)
+        public static Boolean IsEquivalentCode(string first, string second)
         {
             // Two letters match in either order, so "AG" equals "GA". This check is
             // case-sensitive, while the one-letter checks below ignore case.
-            if (h.Length == 2 && i.Length == 2 && (h[0] == i[0] && h[1] == i[1] || h[0] == i[1] && h[1] == i[0]))
+            if (first.Length == 2 && second.Length == 2 && (first[0] == second[0] && first[1] == second[1] || first[0] == second[1] && first[1] == second[0]))
             {
                 return true;
             }
 
-            if (h.Length == 1 && i.Length == 1 && h.Equals(i, StringComparison.OrdinalIgnoreCase))
+            if (first.Length == 1 && second.Length == 1 && first.Equals(second, StringComparison.OrdinalIgnoreCase))
             {
                 return true;
             }
 
             // A single letter matches any two-letter code that holds it, so "A" matches "AG".
-            if (h.Length == 1 && i.Length == 2 && i.IndexOf(h, StringComparison.OrdinalIgnoreCase) >= 0)
+            if (first.Length == 1 && second.Length == 2 && second.IndexOf(first, StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 return true;
             }
 
-            if (i.Length == 1 && h.Length == 2 && h.IndexOf(i, StringComparison.OrdinalIgnoreCase) >= 0)
+            if (second.Length == 1 && first.Length == 2 && first.IndexOf(second, StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 return true;
             }
@@ -214,15 +213,15 @@ namespace App.Genetics
             return false;
         }
 
-        public static string FirstLetter(string h)
+        public static string FirstLetter(string text)
         {
             // Null, blank and one-character strings come back unchanged. Otherwise only the first
             // char is kept.
-            if (String.IsNullOrWhiteSpace(h) || h.Length <= 1)
+            if (String.IsNullOrWhiteSpace(text) || text.Length <= 1)
             {
-                return h;
+                return text;
             }
-            return h[0].ToString();
+            return text[0].ToString();
         }
     }
 
@@ -329,22 +328,22 @@ namespace App.Genetics
 
 
         private string CodeValue() { return this.code; }
-        private void CodeValue(string h) { this.code = h; }
+        private void CodeValue(string value) { this.code = value; }
         private int IndexValue() { return this.index; }
-        private void IndexValue(int h) { this.index = h; }
+        private void IndexValue(int value) { this.index = value; }
         public string Title() { return this.title; }
-        public void Title(string h) { this.title = h; }
+        public void Title(string value) { this.title = value; }
         public string Band() { return this.band; }
-        public void Band(string h) { this.band = h; }
+        public void Band(string value) { this.band = value; }
         /// <summary>
         /// This is worked out from Band on every call, with nothing cached. A numeric band becomes
         /// the LetterCode of that number.
         /// </summary>
         public LetterCode Category() { return TextUtils.ParseTier(this.Band()); }
         public string DisplayCode() { return this.CodeValue(); }
-        public void SetCode(string h) 
+        public void SetCode(string code) 
         {
-            this.CodeValue(h);
+            this.CodeValue(code);
             int parsed = -1;
             // int.TryParse sets parsed to 0 when the text is not a whole number, so a non-numeric
             // or null code gives an index of 0, never the -1 written above.
@@ -352,7 +351,7 @@ namespace App.Genetics
             this.IndexValue(parsed);
         }
         public string Note() { return this.note; }
-        public void Note(string h) { this.note = h; }
+        public void Note(string value) { this.note = value; }
         public int Index() { return this.IndexValue(); }
         public Entry() { }
     }
