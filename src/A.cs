@@ -228,15 +228,15 @@ namespace App.Genetics
     public class Reading
     {
         private string label;
-        private int rank;
-        private int score;
+        private int start;
+        private int end;
         private double weight;
         private int depth;
         private bool isActive;
 
         public string Label { get { return this.label; } set { this.label = value; } }
-        public int Rank { get { return this.rank; } set { this.rank = value; } }
-        public int Score { get { return this.score; } set { this.score = value; } }
+        public int Start { get { return this.start; } set { this.start = value; } }
+        public int End { get { return this.end; } set { this.end = value; } }
         public double Weight { get { return this.weight; } set { this.weight = value; } }
         public int Depth { get { return this.depth; } set { this.depth = value; } }
         public bool IsActive { get { return this.isActive; } set { this.isActive = value; } }

@@ -13,24 +13,24 @@ namespace App.Genetics {
 		private IContainer components;
 		private ListView firstListView;
 		private ColumnHeader firstLabelColumn;
-		private ColumnHeader firstRankColumn;
-		private ColumnHeader firstScoreColumn;
+		private ColumnHeader firstStartColumn;
+		private ColumnHeader firstEndColumn;
 		private ColumnHeader firstDepthColumn;
 		private ColumnHeader firstWeightColumn;
 		private Button firstPasteButton;
 		private Label firstTitleLabel;
 		private ListView secondListView;
 		private ColumnHeader secondLabelColumn;
-		private ColumnHeader secondRankColumn;
-		private ColumnHeader secondScoreColumn;
+		private ColumnHeader secondStartColumn;
+		private ColumnHeader secondEndColumn;
 		private ColumnHeader secondDepthColumn;
 		private ColumnHeader secondWeightColumn;
 		private Label secondTitleLabel;
 		private Button secondPasteButton;
 		private ListView resultListView;
 		private ColumnHeader resultLabelColumn;
-		private ColumnHeader resultRankColumn;
-		private ColumnHeader resultScoreColumn;
+		private ColumnHeader resultStartColumn;
+		private ColumnHeader resultEndColumn;
 		private ColumnHeader resultDepthColumn;
 		private ColumnHeader resultWeightColumn;
 		private Button copyButton;
@@ -75,8 +75,8 @@ namespace App.Genetics {
 			listView.Items.Clear();
 			foreach (var reading in readings) {
 				var item = new ListViewItem(reading.Label);
-				item.SubItems.Add(reading.Rank.ToString());
-				item.SubItems.Add(reading.Score.ToString());
+				item.SubItems.Add(reading.Start.ToString());
+				item.SubItems.Add(reading.End.ToString());
 				item.SubItems.Add(reading.Depth.ToString());
 				item.SubItems.Add(reading.Weight.ToString(StringTable.GetString1()));
 				item.Tag = reading;
@@ -164,17 +164,17 @@ namespace App.Genetics {
 						// That second separator is stripped from numeric cells before parsing, so
 						// grouped numbers still read as integers.
 						cells[columns[StringTable.GetString7()]] = cells[columns[StringTable.GetString7()]].Replace(StringTable.GetString4(), string.Empty);
-						var rank = 0;
-						if (int.TryParse(cells[columns[StringTable.GetString7()]], out rank)) {
-							reading.Rank = rank;
+						var start = 0;
+						if (int.TryParse(cells[columns[StringTable.GetString7()]], out start)) {
+							reading.Start = start;
 						}
 					}
 
 					if (columns.ContainsKey(StringTable.GetString8()) && columns[StringTable.GetString8()] < cells.Length) {
 						cells[columns[StringTable.GetString8()]] = cells[columns[StringTable.GetString8()]].Replace(StringTable.GetString4(), string.Empty);
-						var score = 0;
-						if (int.TryParse(cells[columns[StringTable.GetString8()]], out score)) {
-							reading.Score = score;
+						var end = 0;
+						if (int.TryParse(cells[columns[StringTable.GetString8()]], out end)) {
+							reading.End = end;
 						}
 					}
 
@@ -228,8 +228,8 @@ namespace App.Genetics {
 
 			foreach (var reading in combined) {
 				var item = new ListViewItem(reading.Label);
-				item.SubItems.Add(reading.Rank.ToString());
-				item.SubItems.Add(reading.Score.ToString());
+				item.SubItems.Add(reading.Start.ToString());
+				item.SubItems.Add(reading.End.ToString());
 				// Combined parts never set Depth or Weight, so zeros are shown as blanks rather
 				// than "0".
 				item.SubItems.Add(reading.Depth > 0 ? reading.Depth.ToString() : string.Empty);
@@ -259,8 +259,8 @@ namespace App.Genetics {
 
 			foreach (var reading in readings) {
 				var game = new Game();
-				game.Start = reading.Rank;
-				game.End = reading.Score;
+				game.Start = reading.Start;
+				game.End = reading.End;
 				game.Ratio = reading.Weight;
 				game.Slot = reading.Depth;
 				// Label is still null when the label cell did not parse; it is read as empty, a
@@ -275,8 +275,7 @@ namespace App.Genetics {
 
 		/// <summary>
 		/// Splits each first-list segment against the second-list segments on the same label, for
-		/// labels "1" to "23" only; rows with any other label never reach the result. Rank is the
-		/// start and Score the end of a segment.
+		/// labels "1" to "23" only; rows with any other label never reach the result.
 		/// </summary>
 		private List<Reading> Combine(List<Reading> first, List<Reading> second) {
 			var combined = new List<Reading>();
@@ -293,7 +292,7 @@ namespace App.Genetics {
 					var reference = firstRows[index];
 					// A second-list segment matched here is marked IsActive, so it cannot split a
 					// later first-list segment.
-					var inside = secondRows.Where(r => r.Rank > reference.Rank && r.Score < reference.Score && !r.IsActive).ToList();
+					var inside = secondRows.Where(r => r.Start > reference.Start && r.End < reference.End && !r.IsActive).ToList();
 
 					// Exactly one segment strictly inside: the reference becomes two parts around
 					// it. Example: reference 100..500 with inner 200..300 gives 100..200 and
@@ -302,73 +301,73 @@ namespace App.Genetics {
 						inside.FirstOrDefault().IsActive = true;
 						var leftPart = new Reading();
 						leftPart.Label = round.ToString();
-						leftPart.Rank = reference.Rank;
-						leftPart.Score = inside.FirstOrDefault().Rank;
+						leftPart.Start = reference.Start;
+						leftPart.End = inside.FirstOrDefault().Start;
 						combined.Add(leftPart);
 
 						var rightPart = new Reading();
 						rightPart.Label = round.ToString();
-						rightPart.Rank = inside.FirstOrDefault().Score;
-						rightPart.Score = reference.Score;
+						rightPart.Start = inside.FirstOrDefault().End;
+						rightPart.End = reference.End;
 						combined.Add(rightPart);
 					} else {
 						// One inner segment ending exactly at the reference end: only the left
 						// part survives, from the reference start to the inner start.
-						var insideEndInclusive = secondRows.Where(r => r.Rank > reference.Rank && r.Score <= reference.Score && !r.IsActive).ToList();
+						var insideEndInclusive = secondRows.Where(r => r.Start > reference.Start && r.End <= reference.End && !r.IsActive).ToList();
 						if (insideEndInclusive.Count() == 1) {
 							insideEndInclusive.FirstOrDefault().IsActive = true;
 							var part = new Reading();
 							part.Label = round.ToString();
-							part.Rank = reference.Rank;
-							part.Score = insideEndInclusive.FirstOrDefault().Rank;
+							part.Start = reference.Start;
+							part.End = insideEndInclusive.FirstOrDefault().Start;
 							combined.Add(part);
 						} else {
 							// One inner segment starting exactly at the reference start: only the
 							// right part survives, from the inner end to the reference end.
-							var insideStartInclusive = secondRows.Where(r => r.Rank >= reference.Rank && r.Score < reference.Score && !r.IsActive).ToList();
+							var insideStartInclusive = secondRows.Where(r => r.Start >= reference.Start && r.End < reference.End && !r.IsActive).ToList();
 							if (insideStartInclusive.Count() == 1) {
 								insideStartInclusive.FirstOrDefault().IsActive = true;
 								var part = new Reading();
 								part.Label = round.ToString();
-								part.Rank = insideStartInclusive.FirstOrDefault().Score;
-								part.Score = reference.Score;
+								part.Start = insideStartInclusive.FirstOrDefault().End;
+								part.End = reference.End;
 								combined.Add(part);
 							} else {
 								// When an unused second-list segment covers the whole reference,
 								// nothing is added for it.
-								var enclosing = secondRows.Where(r => r.Rank <= reference.Rank && r.Score >= reference.Score && !r.IsActive).ToList();
+								var enclosing = secondRows.Where(r => r.Start <= reference.Start && r.End >= reference.End && !r.IsActive).ToList();
 								if (!enclosing.Any()) {
 									// Unlike the checks above, the overlap checks do not look at
 									// IsActive, so an already used segment can match again.
-									var overlapStart = secondRows.Where(r => r.Rank < reference.Rank && (r.Score > reference.Rank && r.Score < reference.Score)).ToList();
+									var overlapStart = secondRows.Where(r => r.Start < reference.Start && (r.End > reference.Start && r.End < reference.End)).ToList();
 									if (overlapStart.Count() == 1) {
 										overlapStart.FirstOrDefault().IsActive = true;
 										var part = new Reading();
 										part.Label = round.ToString();
-										part.Rank = overlapStart.FirstOrDefault().Score;
-										part.Score = reference.Score;
+										part.Start = overlapStart.FirstOrDefault().End;
+										part.End = reference.End;
 										combined.Add(part);
 									} else {
 										// Second-list segment starting inside the reference and
 										// running past its end: keeps the reference start up to
 										// where that segment begins.
-										var overlapEnd = secondRows.Where(r => r.Rank > reference.Rank && r.Rank < reference.Score && r.Score > reference.Score).ToList();
+										var overlapEnd = secondRows.Where(r => r.Start > reference.Start && r.Start < reference.End && r.End > reference.End).ToList();
 										if (overlapEnd.Count() == 1) {
 											overlapEnd.FirstOrDefault().IsActive = true;
 											var part = new Reading();
 											part.Label = round.ToString();
-											part.Rank = reference.Rank;
-											part.Score = overlapEnd.FirstOrDefault().Rank;
+											part.Start = reference.Start;
+											part.End = overlapEnd.FirstOrDefault().Start;
 											combined.Add(part);
 										} else {
-											var unmarked = secondRows.Where(r => r.Rank > reference.Rank && r.Score < reference.Score && !r.IsActive).ToList();
+											var unmarked = secondRows.Where(r => r.Start > reference.Start && r.End < reference.End && !r.IsActive).ToList();
 											// No unused segment lies inside, so the reference is
 											// added unchanged; it is the same object as in the
 											// first list.
 											if (!unmarked.Any()) {
 												combined.Add(reference);
 											} else {
-												var unmarkedRows = secondRows.Where(r => r.Rank > reference.Rank && r.Score < reference.Score && !r.IsActive).ToList();
+												var unmarkedRows = secondRows.Where(r => r.Start > reference.Start && r.End < reference.End && !r.IsActive).ToList();
 												// Several inner segments: the parts run from each
 												// gap's start to the next segment's start, and the
 												// last part from the last segment's end to the
@@ -382,18 +381,18 @@ namespace App.Genetics {
 														row.IsActive = true;
 														var part = new Reading();
 														part.Label = round.ToString();
-														part.Rank = position == 0 ? reference.Rank : previousEnd;
-														part.Score = row.Rank;
+														part.Start = position == 0 ? reference.Start : previousEnd;
+														part.End = row.Start;
 														combined.Add(part);
 
-														previousEnd = row.Score;
+														previousEnd = row.End;
 														++position;
 													}
 
 													var lastPart = new Reading();
 													lastPart.Label = round.ToString();
-													lastPart.Rank = previousEnd;
-													lastPart.Score = reference.Score;
+													lastPart.Start = previousEnd;
+													lastPart.End = reference.End;
 													combined.Add(lastPart);
 												}
 											}
@@ -451,24 +450,24 @@ namespace App.Genetics {
 			var resources = new ComponentResourceManager(typeof(MainForm));
 			firstListView = new ListView();
 			firstLabelColumn = new ColumnHeader();
-			firstRankColumn = new ColumnHeader();
-			firstScoreColumn = new ColumnHeader();
+			firstStartColumn = new ColumnHeader();
+			firstEndColumn = new ColumnHeader();
 			firstDepthColumn = new ColumnHeader();
 			firstWeightColumn = new ColumnHeader();
 			firstPasteButton = new Button();
 			firstTitleLabel = new Label();
 			secondListView = new ListView();
 			secondLabelColumn = new ColumnHeader();
-			secondRankColumn = new ColumnHeader();
-			secondScoreColumn = new ColumnHeader();
+			secondStartColumn = new ColumnHeader();
+			secondEndColumn = new ColumnHeader();
 			secondDepthColumn = new ColumnHeader();
 			secondWeightColumn = new ColumnHeader();
 			secondTitleLabel = new Label();
 			secondPasteButton = new Button();
 			resultListView = new ListView();
 			resultLabelColumn = new ColumnHeader();
-			resultRankColumn = new ColumnHeader();
-			resultScoreColumn = new ColumnHeader();
+			resultStartColumn = new ColumnHeader();
+			resultEndColumn = new ColumnHeader();
 			resultDepthColumn = new ColumnHeader();
 			resultWeightColumn = new ColumnHeader();
 			copyButton = new Button();
@@ -502,7 +501,7 @@ namespace App.Genetics {
 			((ISupportInitialize) logoPictureBox).BeginInit();
 			((ISupportInitialize) hiddenPictureBox).BeginInit();
 			SuspendLayout();
-			firstListView.Columns.AddRange(new[] {firstLabelColumn, firstRankColumn, firstScoreColumn, firstDepthColumn, firstWeightColumn});
+			firstListView.Columns.AddRange(new[] {firstLabelColumn, firstStartColumn, firstEndColumn, firstDepthColumn, firstWeightColumn});
 			firstListView.FullRowSelect = true;
 			firstListView.GridLines = true;
 			firstListView.HideSelection = false;
@@ -514,12 +513,12 @@ namespace App.Genetics {
 			firstListView.View = View.Details;
 			firstLabelColumn.Text = StringTable.GetString21();
 			firstLabelColumn.Width = 50;
-			firstRankColumn.Text = StringTable.GetString22();
-			firstRankColumn.TextAlign = HorizontalAlignment.Right;
-			firstRankColumn.Width = 100;
-			firstScoreColumn.Text = StringTable.GetString23();
-			firstScoreColumn.TextAlign = HorizontalAlignment.Right;
-			firstScoreColumn.Width = 100;
+			firstStartColumn.Text = StringTable.GetString22();
+			firstStartColumn.TextAlign = HorizontalAlignment.Right;
+			firstStartColumn.Width = 100;
+			firstEndColumn.Text = StringTable.GetString23();
+			firstEndColumn.TextAlign = HorizontalAlignment.Right;
+			firstEndColumn.Width = 100;
 			firstDepthColumn.Text = StringTable.GetString24();
 			firstWeightColumn.Text = StringTable.GetString25();
 			firstWeightColumn.TextAlign = HorizontalAlignment.Right;
@@ -537,7 +536,7 @@ namespace App.Genetics {
 			firstTitleLabel.Size = new Size(199, 13);
 			firstTitleLabel.TabIndex = 2;
 			firstTitleLabel.Text = StringTable.GetString30();
-			secondListView.Columns.AddRange(new[] {secondLabelColumn, secondRankColumn, secondScoreColumn, secondDepthColumn, secondWeightColumn});
+			secondListView.Columns.AddRange(new[] {secondLabelColumn, secondStartColumn, secondEndColumn, secondDepthColumn, secondWeightColumn});
 			secondListView.FullRowSelect = true;
 			secondListView.GridLines = true;
 			secondListView.HideSelection = false;
@@ -549,12 +548,12 @@ namespace App.Genetics {
 			secondListView.View = View.Details;
 			secondLabelColumn.Text = StringTable.GetString21();
 			secondLabelColumn.Width = 50;
-			secondRankColumn.Text = StringTable.GetString22();
-			secondRankColumn.TextAlign = HorizontalAlignment.Right;
-			secondRankColumn.Width = 100;
-			secondScoreColumn.Text = StringTable.GetString23();
-			secondScoreColumn.TextAlign = HorizontalAlignment.Right;
-			secondScoreColumn.Width = 100;
+			secondStartColumn.Text = StringTable.GetString22();
+			secondStartColumn.TextAlign = HorizontalAlignment.Right;
+			secondStartColumn.Width = 100;
+			secondEndColumn.Text = StringTable.GetString23();
+			secondEndColumn.TextAlign = HorizontalAlignment.Right;
+			secondEndColumn.Width = 100;
 			secondDepthColumn.Text = StringTable.GetString24();
 			secondWeightColumn.Text = StringTable.GetString25();
 			secondWeightColumn.TextAlign = HorizontalAlignment.Right;
@@ -574,7 +573,7 @@ namespace App.Genetics {
 			secondPasteButton.Click += SecondPasteButton_Click;
 			resultListView.Anchor = AnchorStyles.Top | AnchorStyles.Bottom |
 			                        AnchorStyles.Left;
-			resultListView.Columns.AddRange(new[] {resultLabelColumn, resultRankColumn, resultScoreColumn, resultDepthColumn, resultWeightColumn});
+			resultListView.Columns.AddRange(new[] {resultLabelColumn, resultStartColumn, resultEndColumn, resultDepthColumn, resultWeightColumn});
 			resultListView.FullRowSelect = true;
 			resultListView.GridLines = true;
 			resultListView.HideSelection = false;
@@ -586,12 +585,12 @@ namespace App.Genetics {
 			resultListView.View = View.Details;
 			resultLabelColumn.Text = StringTable.GetString21();
 			resultLabelColumn.Width = 50;
-			resultRankColumn.Text = StringTable.GetString22();
-			resultRankColumn.TextAlign = HorizontalAlignment.Right;
-			resultRankColumn.Width = 100;
-			resultScoreColumn.Text = StringTable.GetString23();
-			resultScoreColumn.TextAlign = HorizontalAlignment.Right;
-			resultScoreColumn.Width = 100;
+			resultStartColumn.Text = StringTable.GetString22();
+			resultStartColumn.TextAlign = HorizontalAlignment.Right;
+			resultStartColumn.Width = 100;
+			resultEndColumn.Text = StringTable.GetString23();
+			resultEndColumn.TextAlign = HorizontalAlignment.Right;
+			resultEndColumn.Width = 100;
 			resultDepthColumn.Text = StringTable.GetString24();
 			resultWeightColumn.Text = StringTable.GetString25();
 			resultWeightColumn.TextAlign = HorizontalAlignment.Right;

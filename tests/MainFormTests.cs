@@ -65,7 +65,7 @@ namespace App.Genetics.Tests
 
         string Segments(string listView)
         {
-            return string.Join(" ", ((List<Reading>)Control<ListView>(listView).Tag).Select(r => r.Label + ":" + r.Rank + "-" + r.Score));
+            return string.Join(" ", ((List<Reading>)Control<ListView>(listView).Tag).Select(r => r.Label + ":" + r.Start + "-" + r.End));
         }
 
         Summary Track()
