@@ -232,14 +232,14 @@ namespace App.Genetics
         private int end;
         private double weight;
         private int depth;
-        private bool isActive;
+        private bool isUsed;
 
         public string Label { get { return this.label; } set { this.label = value; } }
         public int Start { get { return this.start; } set { this.start = value; } }
         public int End { get { return this.end; } set { this.end = value; } }
         public double Weight { get { return this.weight; } set { this.weight = value; } }
         public int Depth { get { return this.depth; } set { this.depth = value; } }
-        public bool IsActive { get { return this.isActive; } set { this.isActive = value; } }
+        public bool IsUsed { get { return this.isUsed; } set { this.isUsed = value; } }
     }
 
     static class Program

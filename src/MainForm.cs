@@ -281,7 +281,7 @@ namespace App.Genetics {
 			var combined = new List<Reading>();
 			// Marks left on the second-list segments by an earlier call are cleared first.
 			foreach (var reading in second) {
-				reading.IsActive = false;
+				reading.IsUsed = false;
 			}
 
 			// The upper bound is exclusive, so label "23" is the last one compared.
@@ -290,15 +290,15 @@ namespace App.Genetics {
 				var secondRows = second.Where(r => r.Label == round.ToString()).ToArray();
 				for (var index = 0; index < firstRows.Count(); index++) {
 					var reference = firstRows[index];
-					// A second-list segment matched here is marked IsActive, so it cannot split a
+					// A second-list segment matched here is marked IsUsed, so it cannot split a
 					// later first-list segment.
-					var inside = secondRows.Where(r => r.Start > reference.Start && r.End < reference.End && !r.IsActive).ToList();
+					var inside = secondRows.Where(r => r.Start > reference.Start && r.End < reference.End && !r.IsUsed).ToList();
 
 					// Exactly one segment strictly inside: the reference becomes two parts around
 					// it. Example: reference 100..500 with inner 200..300 gives 100..200 and
 					// 300..500.
 					if (inside.Count() == 1) {
-						inside.FirstOrDefault().IsActive = true;
+						inside.FirstOrDefault().IsUsed = true;
 						var leftPart = new Reading();
 						leftPart.Label = round.ToString();
 						leftPart.Start = reference.Start;
@@ -313,9 +313,9 @@ namespace App.Genetics {
 					} else {
 						// One inner segment ending exactly at the reference end: only the left
 						// part survives, from the reference start to the inner start.
-						var insideEndInclusive = secondRows.Where(r => r.Start > reference.Start && r.End <= reference.End && !r.IsActive).ToList();
+						var insideEndInclusive = secondRows.Where(r => r.Start > reference.Start && r.End <= reference.End && !r.IsUsed).ToList();
 						if (insideEndInclusive.Count() == 1) {
-							insideEndInclusive.FirstOrDefault().IsActive = true;
+							insideEndInclusive.FirstOrDefault().IsUsed = true;
 							var part = new Reading();
 							part.Label = round.ToString();
 							part.Start = reference.Start;
@@ -324,9 +324,9 @@ namespace App.Genetics {
 						} else {
 							// One inner segment starting exactly at the reference start: only the
 							// right part survives, from the inner end to the reference end.
-							var insideStartInclusive = secondRows.Where(r => r.Start >= reference.Start && r.End < reference.End && !r.IsActive).ToList();
+							var insideStartInclusive = secondRows.Where(r => r.Start >= reference.Start && r.End < reference.End && !r.IsUsed).ToList();
 							if (insideStartInclusive.Count() == 1) {
-								insideStartInclusive.FirstOrDefault().IsActive = true;
+								insideStartInclusive.FirstOrDefault().IsUsed = true;
 								var part = new Reading();
 								part.Label = round.ToString();
 								part.Start = insideStartInclusive.FirstOrDefault().End;
@@ -335,13 +335,13 @@ namespace App.Genetics {
 							} else {
 								// When an unused second-list segment covers the whole reference,
 								// nothing is added for it.
-								var enclosing = secondRows.Where(r => r.Start <= reference.Start && r.End >= reference.End && !r.IsActive).ToList();
+								var enclosing = secondRows.Where(r => r.Start <= reference.Start && r.End >= reference.End && !r.IsUsed).ToList();
 								if (!enclosing.Any()) {
 									// Unlike the checks above, the overlap checks do not look at
-									// IsActive, so an already used segment can match again.
+									// IsUsed, so an already used segment can match again.
 									var overlapStart = secondRows.Where(r => r.Start < reference.Start && (r.End > reference.Start && r.End < reference.End)).ToList();
 									if (overlapStart.Count() == 1) {
-										overlapStart.FirstOrDefault().IsActive = true;
+										overlapStart.FirstOrDefault().IsUsed = true;
 										var part = new Reading();
 										part.Label = round.ToString();
 										part.Start = overlapStart.FirstOrDefault().End;
@@ -353,21 +353,21 @@ namespace App.Genetics {
 										// where that segment begins.
 										var overlapEnd = secondRows.Where(r => r.Start > reference.Start && r.Start < reference.End && r.End > reference.End).ToList();
 										if (overlapEnd.Count() == 1) {
-											overlapEnd.FirstOrDefault().IsActive = true;
+											overlapEnd.FirstOrDefault().IsUsed = true;
 											var part = new Reading();
 											part.Label = round.ToString();
 											part.Start = reference.Start;
 											part.End = overlapEnd.FirstOrDefault().Start;
 											combined.Add(part);
 										} else {
-											var unmarked = secondRows.Where(r => r.Start > reference.Start && r.End < reference.End && !r.IsActive).ToList();
+											var unmarked = secondRows.Where(r => r.Start > reference.Start && r.End < reference.End && !r.IsUsed).ToList();
 											// No unused segment lies inside, so the reference is
 											// added unchanged; it is the same object as in the
 											// first list.
 											if (!unmarked.Any()) {
 												combined.Add(reference);
 											} else {
-												var unmarkedRows = secondRows.Where(r => r.Start > reference.Start && r.End < reference.End && !r.IsActive).ToList();
+												var unmarkedRows = secondRows.Where(r => r.Start > reference.Start && r.End < reference.End && !r.IsUsed).ToList();
 												// Several inner segments: the parts run from each
 												// gap's start to the next segment's start, and the
 												// last part from the last segment's end to the
@@ -378,7 +378,7 @@ namespace App.Genetics {
 													var previousEnd = 0;
 													var position = 0;
 													foreach (var row in unmarkedRows) {
-														row.IsActive = true;
+														row.IsUsed = true;
 														var part = new Reading();
 														part.Label = round.ToString();
 														part.Start = position == 0 ? reference.Start : previousEnd;
