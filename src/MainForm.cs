@@ -285,9 +285,9 @@ namespace App.Genetics {
 			}
 
 			// The upper bound is exclusive, so label "23" is the last one compared.
-			for (var round = 1; round < 24; round++) {
-				var firstRows = first.Where(r => r.Label == round.ToString()).ToArray();
-				var secondRows = second.Where(r => r.Label == round.ToString()).ToArray();
+			for (var chromosome = 1; chromosome < 24; chromosome++) {
+				var firstRows = first.Where(r => r.Label == chromosome.ToString()).ToArray();
+				var secondRows = second.Where(r => r.Label == chromosome.ToString()).ToArray();
 				for (var index = 0; index < firstRows.Count(); index++) {
 					var reference = firstRows[index];
 					// A second-list segment matched here is marked IsUsed, so it cannot split a
@@ -300,13 +300,13 @@ namespace App.Genetics {
 					if (inside.Count() == 1) {
 						inside.FirstOrDefault().IsUsed = true;
 						var leftPart = new Reading();
-						leftPart.Label = round.ToString();
+						leftPart.Label = chromosome.ToString();
 						leftPart.Start = reference.Start;
 						leftPart.End = inside.FirstOrDefault().Start;
 						combined.Add(leftPart);
 
 						var rightPart = new Reading();
-						rightPart.Label = round.ToString();
+						rightPart.Label = chromosome.ToString();
 						rightPart.Start = inside.FirstOrDefault().End;
 						rightPart.End = reference.End;
 						combined.Add(rightPart);
@@ -317,7 +317,7 @@ namespace App.Genetics {
 						if (insideEndInclusive.Count() == 1) {
 							insideEndInclusive.FirstOrDefault().IsUsed = true;
 							var part = new Reading();
-							part.Label = round.ToString();
+							part.Label = chromosome.ToString();
 							part.Start = reference.Start;
 							part.End = insideEndInclusive.FirstOrDefault().Start;
 							combined.Add(part);
@@ -328,7 +328,7 @@ namespace App.Genetics {
 							if (insideStartInclusive.Count() == 1) {
 								insideStartInclusive.FirstOrDefault().IsUsed = true;
 								var part = new Reading();
-								part.Label = round.ToString();
+								part.Label = chromosome.ToString();
 								part.Start = insideStartInclusive.FirstOrDefault().End;
 								part.End = reference.End;
 								combined.Add(part);
@@ -343,7 +343,7 @@ namespace App.Genetics {
 									if (overlapStart.Count() == 1) {
 										overlapStart.FirstOrDefault().IsUsed = true;
 										var part = new Reading();
-										part.Label = round.ToString();
+										part.Label = chromosome.ToString();
 										part.Start = overlapStart.FirstOrDefault().End;
 										part.End = reference.End;
 										combined.Add(part);
@@ -355,7 +355,7 @@ namespace App.Genetics {
 										if (overlapEnd.Count() == 1) {
 											overlapEnd.FirstOrDefault().IsUsed = true;
 											var part = new Reading();
-											part.Label = round.ToString();
+											part.Label = chromosome.ToString();
 											part.Start = reference.Start;
 											part.End = overlapEnd.FirstOrDefault().Start;
 											combined.Add(part);
@@ -380,7 +380,7 @@ namespace App.Genetics {
 													foreach (var row in unmarkedRows) {
 														row.IsUsed = true;
 														var part = new Reading();
-														part.Label = round.ToString();
+														part.Label = chromosome.ToString();
 														part.Start = position == 0 ? reference.Start : previousEnd;
 														part.End = row.Start;
 														combined.Add(part);
@@ -390,7 +390,7 @@ namespace App.Genetics {
 													}
 
 													var lastPart = new Reading();
-													lastPart.Label = round.ToString();
+													lastPart.Label = chromosome.ToString();
 													lastPart.Start = previousEnd;
 													lastPart.End = reference.End;
 													combined.Add(lastPart);
