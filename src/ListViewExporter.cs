@@ -19,9 +19,9 @@ namespace App.Genetics
 				statement.Append(StringTable.GetString0());
 			}
 			statement.AppendLine();
-			foreach (object obj in listView.Items)
+			foreach (ListViewItem item in listView.Items)
 			{
-				foreach (ListViewItem.ListViewSubItem listViewSubItem in ((ListViewItem)obj).SubItems)
+				foreach (ListViewItem.ListViewSubItem listViewSubItem in item.SubItems)
 				{
 					statement.Append(listViewSubItem.Text);
 					statement.Append(StringTable.GetString0());

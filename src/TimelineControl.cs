@@ -191,7 +191,7 @@ namespace App.Genetics
             // Bars start after a 5 pixel margin plus 20 pixels for the row caption drawn at x = 5.
             int left = 5 + 20;
 
-            long width = (long)(target.Width - left);
+            long width = target.Width - left;
 
             int radius = 6;
 
@@ -243,7 +243,7 @@ namespace App.Genetics
 
                     string caption = (entry.Key != LetterCode.Option23) ? ((Int32)entry.Key).ToString() : StringTable.GetString12();
 
-                    graphics.DrawString(caption, this.Font, textBrush, 5.0f, (float)top, format);
+                    graphics.DrawString(caption, this.Font, textBrush, 5.0f, top, format);
 
 
 
@@ -380,13 +380,13 @@ namespace App.Genetics
 
             // Arcs are added clockwise from the top left; CloseAllFigures joins them with straight
             // edges.
-            path.AddArc(bounds.X, bounds.Y, (int)radius, (int)radius, 180, 90);
+            path.AddArc(bounds.X, bounds.Y, radius, radius, 180, 90);
 
-            path.AddArc(bounds.X + bounds.Width - radius, bounds.Y, (int)radius, (int)radius, 270, 90);
+            path.AddArc(bounds.X + bounds.Width - radius, bounds.Y, radius, radius, 270, 90);
 
-            path.AddArc(bounds.X + bounds.Width - radius, bounds.Y + bounds.Height - radius, (int)radius, (int)radius, 0, 90);
+            path.AddArc(bounds.X + bounds.Width - radius, bounds.Y + bounds.Height - radius, radius, radius, 0, 90);
 
-            path.AddArc(bounds.X, bounds.Y + bounds.Height - radius, (int)radius, (int)radius, 90, 90);
+            path.AddArc(bounds.X, bounds.Y + bounds.Height - radius, radius, radius, 90, 90);
 
 
 
@@ -425,9 +425,9 @@ namespace App.Genetics
 
             if (roundLeft)
             {
-                path.AddArc(bounds.X, bounds.Y, (int)radius, (int)radius, 180, 90);
+                path.AddArc(bounds.X, bounds.Y, radius, radius, 180, 90);
 
-                path.AddArc(bounds.X, bounds.Y + bounds.Height - radius, (int)radius, (int)radius, 90, 90);
+                path.AddArc(bounds.X, bounds.Y + bounds.Height - radius, radius, radius, 90, 90);
             }
             else
             {
@@ -442,9 +442,9 @@ namespace App.Genetics
 
             if (roundRight)
             {
-                path.AddArc(bounds.X + bounds.Width - radius, bounds.Y + bounds.Height - radius, (int)radius, (int)radius, 0, 90);
+                path.AddArc(bounds.X + bounds.Width - radius, bounds.Y + bounds.Height - radius, radius, radius, 0, 90);
 
-                path.AddArc(bounds.X + bounds.Width - radius, bounds.Y, (int)radius, (int)radius, 270, 90);
+                path.AddArc(bounds.X + bounds.Width - radius, bounds.Y, radius, radius, 270, 90);
             }
             else
             {
