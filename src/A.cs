@@ -293,7 +293,7 @@ namespace App.Genetics
 
     public class Summary
     {
-        private List<Game> sessions;
+        private List<Game> segments;
         private int total;
         private int wins;
         private int losses;
@@ -305,7 +305,7 @@ namespace App.Genetics
         private int average;
         private int rounds;
 
-        public List<Game> Sessions { get { return this.sessions; } set { this.sessions = value; } }
+        public List<Game> Segments { get { return this.segments; } set { this.segments = value; } }
         public int Total { get { return this.total; } set { this.total = value; } }
         public int Wins { get { return this.wins; } set { this.wins = value; } }
         public int Losses { get { return this.losses; } set { this.losses = value; } }

@@ -255,7 +255,7 @@ namespace App.Genetics {
 			}
 
 			var summary = new Summary();
-			summary.Sessions = new List<Game>();
+			summary.Segments = new List<Game>();
 
 			foreach (var reading in readings) {
 				var game = new Game();
@@ -267,7 +267,7 @@ namespace App.Genetics {
 				// kind with no row on the map.
 				game.Kind = TextUtils.ParseTier(reading.Label ?? string.Empty);
 
-				summary.Sessions.Add(game);
+				summary.Segments.Add(game);
 			}
 
 			timeline.LoadTrack(summary);

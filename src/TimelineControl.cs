@@ -108,7 +108,7 @@ namespace App.Genetics
 
             double ratioSum = 0.0;
 
-            foreach (Game game in summary.Sessions ?? Enumerable.Empty<Game>())
+            foreach (Game game in summary.Segments ?? Enumerable.Empty<Game>())
             {
                 ratioSum += game.Ratio;
             }
@@ -117,8 +117,8 @@ namespace App.Genetics
             statusLabel.Text = String.Empty;
 
             totalValueLabel.Text = summary.Total.ToString();
-            // Shows a fallback text when Sessions is null.
-            countValueLabel.Text = summary.Sessions != null ? summary.Sessions.Count.ToString() : StringTable.GetString94();
+            // Shows a fallback text when Segments is null.
+            countValueLabel.Text = summary.Segments != null ? summary.Segments.Count.ToString() : StringTable.GetString94();
             ratioSumLabel.Text = string.Format(StringTable.GetString95(), ratioSum);
 
 
@@ -130,7 +130,7 @@ namespace App.Genetics
 
                 segmentListView.BeginUpdate();
 
-                foreach (Game game in summary.Sessions)
+                foreach (Game game in summary.Segments)
                 {
                     ListViewItem item = segmentListView.Items.Add(((Int32)game.Kind).ToString());
 
@@ -255,7 +255,7 @@ namespace App.Genetics
 
                     if (GetCurrentTrack() != null)
                     {
-                        foreach (Game segment in GetCurrentTrack().Sessions ?? Enumerable.Empty<Game>())
+                        foreach (Game segment in GetCurrentTrack().Segments ?? Enumerable.Empty<Game>())
                         {
                             // A segment is drawn only on the row whose running count equals its
                             // Kind, so rows must come in the same order as the Kind numbering.

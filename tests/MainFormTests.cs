@@ -115,7 +115,7 @@ namespace App.Genetics.Tests
             // Chromosome 2 is covered whole by the second list, and X is not in it at all.
             Assert.StartsWith("1:1000000-2000000 1:3000000-5000000 1:20000000-25000000 3:", Segments("resultListView"));
             Assert.EndsWith(" 23:4000000-8000000", Segments("resultListView"));
-            Assert.Equal(Control<ListView>("resultListView").Items.Count, Track().Sessions.Count);
+            Assert.Equal(Control<ListView>("resultListView").Items.Count, Track().Segments.Count);
             Assert.Equal(Control<Label>("resultTitleLabel").Text, Control<Label>("captionLabel").Text);
         }
 
@@ -172,8 +172,8 @@ namespace App.Genetics.Tests
             Paste("firstPasteButton", Match1);
             Click("showFirstButton");
 
-            Assert.Equal(new[] {1000000, 20000000, 3000000, 0, 4000000}, Track().Sessions.Select(g => g.Start));
-            Assert.Equal(LetterCode.Option23, Track().Sessions[4].Kind);
+            Assert.Equal(new[] {1000000, 20000000, 3000000, 0, 4000000}, Track().Segments.Select(g => g.Start));
+            Assert.Equal(LetterCode.Option23, Track().Segments[4].Kind);
             Assert.StartsWith(Control<Label>("captionLabel").Text, Control<Label>("firstTitleLabel").Text);
 
             Click("showSecondButton");
@@ -183,7 +183,7 @@ namespace App.Genetics.Tests
             // A row whose chromosome is not read still loads the map.
             Paste("secondPasteButton", Match2 + "Y,100,200,1.0,5\n");
             Click("showSecondButton");
-            Assert.Equal(6, Track().Sessions.Count);
+            Assert.Equal(6, Track().Segments.Count);
         }
 
         [Fact]
@@ -193,7 +193,7 @@ namespace App.Genetics.Tests
             Click("showFirstButton");
             var timeline = Control<TimelineControl>("timeline");
             var map = Field<Panel>(timeline, "mapPanel");
-            var segment = timeline.GetCurrentTrack().Sessions[1];
+            var segment = timeline.GetCurrentTrack().Segments[1];
 
             // The middle of chromosome 1's second segment, on the first row of the map.
             var x = 25 + (int)(25000000L * (map.Width - 25) / 249250621L);
